@@ -41,4 +41,12 @@ public partial class Movimento2 : MonoBehaviour
 		Vector2 velocity = new Vector2(this.Personagem.velocity.x, this.direcaoVertical * forca);
 		this.Personagem.velocity = velocity;
 	}
+
+	private Rigidbody2D Personagem;
+
+	private SpriteRenderer pers_SpriteRenderer;
+
+	private float direcaoHorizontal;
+
+	private float direcaoVertical;
 }

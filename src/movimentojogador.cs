@@ -23,9 +23,8 @@ public partial class movimentojogador : MonoBehaviour
 
 	private void Pulo(float forcay)
 	{
-		// The button name must match an Input Manager entry exactly. Force is added on every frame
-		// the button is held, not once per press.
-		if (Input.GetButton("jump"))
+		// Force is added on every frame the button is held, not once per press.
+		if (Input.GetButton("Jump"))
 		{
 			Vector2 force = new Vector2(0f, forcay);
 			this.pers_Rigidbody2D.AddForce(force);
@@ -47,4 +46,8 @@ public partial class movimentojogador : MonoBehaviour
 			this.pers_SpriteRenderer.flipX = true;
 		}
 	}
+
+	private Rigidbody2D pers_Rigidbody2D;
+
+	private SpriteRenderer pers_SpriteRenderer;
 }
