@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Movimento2 : MonoBehaviour
+public class Movimento2 : MonoBehaviour
 {
 	private void Start()
 	{

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class movimentojogador : MonoBehaviour
+public class movimentojogador : MonoBehaviour
 {
 	private void OnCollisionEnter2D(Collision2D colidiu)
 	{
